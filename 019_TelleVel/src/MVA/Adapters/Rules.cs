@@ -1,0 +1,29 @@
+#region
+
+using TelleVel.VaCommon;
+
+#endregion
+
+namespace TelleVel.MVA.Adapters
+{
+    /// <summary>
+    /// Adapter with no state of its own; the rule settings are edited through RuleRegion.
+    /// </summary>
+    public class Rules : Adapter<Model.Rules>
+    {
+        public Rules(Model.Rules rules)
+        {
+            // The rules passed in are ignored and a new empty model is used instead.
+            _data = new Model.Rules();
+        }
+        public override void Apply()
+        {
+            base.Apply();
+        }
+
+        public override void Back()
+        {
+            base.Back();
+        }
+    }
+}
