@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using log4net;
 using log4net.Config;
-using NDesk.Options;
+using Mono.Options;
 
 namespace SetupLauncher
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows;
 using CSharpAnalytics;
@@ -80,7 +81,7 @@ namespace Garlebex.UsageAnalytics
                 var description = $"{message} | {exception}";
                 // The description string is built before BeginInvoke, so an exception inside the
                 // lambda surfaces on the dispatcher thread and is not caught by this try block.
-                Application.Current.Dispatcher.BeginInvoke(new Action(() => { AutoMeasurement.Client.TrackException(description, false); }));
+                OnUiThread(() => { AutoMeasurement.Client.TrackException(description, false); });
             }
             catch (Exception e)
             {
@@ -95,7 +96,7 @@ namespace Garlebex.UsageAnalytics
                 // The call is queued on the WPF dispatcher, so this works from any thread but
                 // needs Application.Current to be non-null; otherwise the NullReferenceException
                 // is traced and the event is dropped.
-                Application.Current.Dispatcher.BeginInvoke(new Action(() => { AutoMeasurement.Client.TrackException(message, false); }));
+                OnUiThread(() => { AutoMeasurement.Client.TrackException(message, false); });
             }
             catch (Exception e)
             {
@@ -109,7 +110,7 @@ namespace Garlebex.UsageAnalytics
             {
                 var description = $"{message} | {exception}";
                 // The true argument marks the exception as fatal, unlike Error which passes false.
-                Application.Current.Dispatcher.BeginInvoke(new Action(() => { AutoMeasurement.Client.TrackException(description, true); }));
+                OnUiThread(() => { AutoMeasurement.Client.TrackException(description, true); });
             }
             catch (Exception e)
             {
@@ -122,7 +123,7 @@ namespace Garlebex.UsageAnalytics
         {
             try
             {
-                Application.Current.Dispatcher.BeginInvoke(new Action(() => { AutoMeasurement.Client.TrackEvent(message, "INFO"); }));
+                OnUiThread(() => { AutoMeasurement.Client.TrackEvent(message, "INFO"); });
             }
             catch (Exception e)
             {
@@ -138,7 +139,7 @@ namespace Garlebex.UsageAnalytics
                 // Each pair renders as "[key, value]" because string.Join calls ToString on
                 // KeyValuePair; a null dictionary yields " {  } " rather than throwing.
                 var label = " { " + string.Join(", ", parameters ?? new Dictionary<string, string>()) + " } ";
-                Application.Current.Dispatcher.BeginInvoke(new Action(() => { AutoMeasurement.Client.TrackEvent(action, "INFO", label); }));
+                OnUiThread(() => { AutoMeasurement.Client.TrackEvent(action, "INFO", label); });
             }
             catch (Exception e)
             {
@@ -188,6 +189,16 @@ namespace Garlebex.UsageAnalytics
 
         public static void ExitPage(string page)
         {
+        }
+
+        /// <summary>
+        /// Queues the call on the WPF dispatcher. Kept apart, so that where WPF can't be loaded the
+        /// failure is raised at the call and caught by the caller's own try block.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void OnUiThread(Action action)
+        {
+            Application.Current.Dispatcher.BeginInvoke(action);
         }
 
 

@@ -21,7 +21,7 @@ namespace utils
                 {
                     locked=true;
 
-                    return tcs.Task;
+                    return Task.FromResult(0);
                 }
 
                 awaiters.Enqueue(tcs);

@@ -4,7 +4,7 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Windows;
 using log4net;
-using NDesk.Options;
+using Mono.Options;
 using Garlebex.UsageAnalytics;
 
 namespace Lorvetia.Watchdog

@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Reactive.Disposables;
 using System.Windows;
-using NDesk.Options;
+using Mono.Options;
 
 namespace Lorvetia.Watchdog
 {
