@@ -1,7 +1,7 @@
 using System;
 using System.Threading;
 
-namespace Common
+namespace TelleVel.MVA.Common
 {
     /// <summary>
     /// Routes log text from the native engine to managed subscribers; both callbacks report every
@@ -17,7 +17,8 @@ namespace Common
             Error,
             Warning,
             Info,
-            Verbose
+            Verbose,
+            Trace
 
         };
 

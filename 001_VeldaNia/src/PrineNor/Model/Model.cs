@@ -92,7 +92,12 @@ namespace PrineNor.Model
             return new Model();
         }
 
-        public override ModelOnvif CreateOnvifModel(bool isDefault = false)
+        public override object Clone()
+        {
+            return Load(new Model(), ToString(), GetVersion());
+        }
+
+        public override VeldaNia.Model.ModelOnvif CreateOnvifModel(bool isDefault = false)
         {
             return new ModelOnvif(isDefault);
         }
@@ -126,7 +131,7 @@ namespace PrineNor.Model
             return SizeFrame.Y;
         }
 
-        public override ModelOnvif ToModelOnvif()
+        public override VeldaNia.Model.ModelOnvif ToModelOnvif()
         {
             ModelOnvif onvifModel = new ModelOnvif();
             // Calibration is taken only from the parent. Without one, the result keeps the

@@ -14,7 +14,10 @@ namespace VeldaNia.Calibration
 
         HeightMarkers,
         
-        HorizontalMarker
+        HorizontalMarker,
+
+        // Parameters entered by hand are raw parameters.
+        Manual = RawParameters
     }
 
     /// <summary>

@@ -5,6 +5,7 @@ using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -13,7 +14,28 @@ namespace VeldaNia.Utils
 
     public static class ObservableExtensions
     {
-       
+        /// <summary>
+        /// The current value of the dependency property, then each new value.
+        /// </summary>
+        public static IObservable<T> ToObservable<T>(this DependencyObject target, DependencyProperty property)
+        {
+            return Observable.Create<T>(observer =>
+            {
+                var descriptor = DependencyPropertyDescriptor.FromProperty(property, target.GetType());
+                EventHandler handler = (o, e) => observer.OnNext((T)target.GetValue(property));
+                observer.OnNext((T)target.GetValue(property));
+                descriptor.AddValueChanged(target, handler);
+                return () => descriptor.RemoveValueChanged(target, handler);
+            });
+        }
+
+        /// <summary>
+        /// Delivers the notifications on the dispatcher of the thread that calls this.
+        /// </summary>
+        public static IObservable<T> ObserveOnCurrentDispatcher<T>(this IObservable<T> source)
+        {
+            return source.ObserveOn(DispatcherScheduler.Current);
+        }
 
         /// <summary>
         /// Emits only once both sources have produced a new value since the last emission. Pairs

@@ -36,7 +36,7 @@ namespace TelleVel.MVA.Model
 		{
 			id = XmlUtils.ReadInt(reader, "id");
 			// Files before version 2 have no guid element, and the newly generated guid is kept.
-			if (((IVersioned)reader) == null || ((IVersioned)reader).Version >= 2)
+			if ((reader as IVersioned) == null || ((IVersioned)reader).Version >= 2)
 			{
 				guid = Guid.Parse(XmlUtils.ReadString(reader, "guid"));
 			}

@@ -20,7 +20,15 @@ namespace TelleVel.MVA.Model
         /// <summary>
         /// Обнаруживать объект, когда он пересекает каждую сторону линии.
         /// </summary>
-        AllDirection = (FromLeft | FromRight)
-    	
+        AllDirection = (FromLeft | FromRight),
+        // Names the calibration screen's controls use for the same directions.
+        LeftDir = FromLeft,
+        RightDir = FromRight,
+        AllDir = AllDirection,
+        ForwardBack = AllDirection,
+        First2Second = FromLeft,
+        Second2First = FromRight,
+        Both = AllDirection
+
     }
 }
