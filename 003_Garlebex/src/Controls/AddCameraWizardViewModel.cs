@@ -208,7 +208,7 @@ namespace Garlebex.Controls {
             _model.SetSelectedStreamUri(selectedStreamUri0);
         }
 
-        public ICommand CheckUriCommand => new utils.RelayCommand(
+        public ICommand CheckUriCommand => new VeldaNia.Utils.RelayCommand(
                                                _ => { _model.CheckUri(); },
                                                AppLogger.BasicError,
                                                _ => !string.IsNullOrEmpty(_model.SelectedStreamUri) && !_model.IsCheckingUri
@@ -237,7 +237,7 @@ namespace Garlebex.Controls {
         #endregion StreamUri
 
 
-        public ICommand OkCommand => new utils.RelayCommand(
+        public ICommand OkCommand => new VeldaNia.Utils.RelayCommand(
                                          o => {
                                              _model.OnFinish();
                                              Close(true);
@@ -246,7 +246,7 @@ namespace Garlebex.Controls {
                                          o => !string.IsNullOrEmpty(_model.SelectedStreamUri)
                                      );
 
-        public ICommand CancelCommand => new utils.RelayCommand(
+        public ICommand CancelCommand => new VeldaNia.Utils.RelayCommand(
                                              o => {
                                                  Close(false);
                                              },

@@ -11,7 +11,6 @@ using TelleVel.MVA.Exceptions;
 using TelleVel.MVA.Extensions;
 using TelleVel.MVA.Flow;
 using TelleVel.VaCommon.Flow;
-using TelleVel.VaCommon.Misc;
  
 namespace TelleVel.MVA
 {
@@ -260,6 +259,28 @@ namespace TelleVel.MVA
         /// Draws in place into the output frame's first plane; collects per-item failures and
         /// throws them together at the end so one bad item does not stop the rest.
         /// </summary>
+        /// <summary>
+        /// A label from the application's string resources. Where WPF can't be loaded (Mono) the
+        /// lookup fails at its call here, and the key itself is the label, so the overlay is drawn.
+        /// </summary>
+        private static string ResourceString(string key)
+        {
+            try
+            {
+                return FindResourceString(key);
+            }
+            catch (System.IO.FileNotFoundException)
+            {
+                return key;
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static string FindResourceString(string key)
+        {
+            return (string)System.Windows.Application.Current.FindResource(key);
+        }
+
         private void DrawMetadata(Metadata metadata, Ffmpeg.Frame output)
         {
             if (!output.isValid() || output.format != Ffmpeg.PlayflowDll.PixelFormat.BGRA)
@@ -409,9 +430,8 @@ namespace TelleVel.MVA
 
                                     if (metadata.rules[i].type == (int)Flow.Rule.Type.CashDesk)
                                     {
-                                        // Labels come from WPF application resources, so this
-                                        // needs a running Application with those keys.
-                                        string motionEnableLabel = rule.motionEnable ? (string)System.Windows.Application.Current.FindResource("MotionOn") : (string)System.Windows.Application.Current.FindResource("MotionOff");
+                                        // Labels come from WPF application resources (see ResourceString).
+                                        string motionEnableLabel = rule.motionEnable ? ResourceString("MotionOn") : ResourceString("MotionOff");
                                         str1.Append(string.Format(" {0} ", motionEnableLabel));
                                     }
 
@@ -420,11 +440,11 @@ namespace TelleVel.MVA
                                     else // Queue/Zone with Object Counter
                                     {
                                         if (rule.incomingCount == true)
-                                            str2.AppendFormat((string)System.Windows.Application.Current.FindResource($"TotalAvg"), rule.counter, Math.Round(avgWaitingTime, 1));
+                                            str2.AppendFormat(ResourceString("TotalAvg"), rule.counter, Math.Round(avgWaitingTime, 1));
                                     }
 
                                     if (rule.crowdEnable)
-                                        str1.Append(string.Format(" {0} ", (string)System.Windows.Application.Current.FindResource("CrowdPresent")));
+                                        str1.Append(string.Format(" {0} ", ResourceString("CrowdPresent")));
 
 
                                     SizeF textsize = g.MeasureString(str1.ToString(), _font);
@@ -704,7 +724,7 @@ namespace TelleVel.MVA
 
         public void ResetHistograms()
         {
-            _mvaLib.ResetStatistic(resetHistograms: true);
+            _mvaLib.ResetStatistic(histogramOnly: true);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace TelleVel.MVA.Adapters
     /// Adapter over a stored horizontal marker: Apply copies Length and both points into the model,
     /// Back reloads them from it.
     /// </summary>
-    public sealed class HorizontalMarker : Adapter<Model.HorizontalMarker>
+    public sealed class HorizontalMarker : Adapter<TelleVel.MVA.Model.HorizontalMarker>
     {
         private double _length;
         private Ellipse _point1;
@@ -27,11 +27,11 @@ namespace TelleVel.MVA.Adapters
             _length = 1000;
             _point1 = new Ellipse {X = 10, Y = 10};
             _point2 = new Ellipse {X = 50, Y = 50};
-            _data = new Model.HorizontalMarker();
+            _data = new TelleVel.MVA.Model.HorizontalMarker();
             Apply();
         }
 
-        public HorizontalMarker(Model.HorizontalMarker horizontalMarker)
+        public HorizontalMarker(TelleVel.MVA.Model.HorizontalMarker horizontalMarker)
         {
             Data = horizontalMarker;
         }

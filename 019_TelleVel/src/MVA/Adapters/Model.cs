@@ -1,4 +1,3 @@
-using VeldaNia.Common.Logger;
 using VeldaNia.Model;
 using System;
 using System.ComponentModel;
@@ -7,7 +6,6 @@ using System.Windows;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using VeldaNia.XmlExtension;
 using TelleVel.MVA.Model;
 using TelleVel.VaCommon.Tools;
 

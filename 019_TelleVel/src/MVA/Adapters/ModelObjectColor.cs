@@ -12,16 +12,16 @@ namespace TelleVel.MVA.Adapters
     /// Adapter over a stored object colour. Color is a view-side value that Apply and Back do not
     /// copy to or from the model.
     /// </summary>
-    public class ModelObjectColor : Adapter<Model.ModelObjectColor>
+    public class ModelObjectColor : Adapter<TelleVel.MVA.Model.ModelObjectColor>
     {
         private Color _color;
 
         public ModelObjectColor()
         {
-            _data = new Model.ModelObjectColor();
+            _data = new TelleVel.MVA.Model.ModelObjectColor();
         }
 
-        public ModelObjectColor(Model.ModelObjectColor modelColor)
+        public ModelObjectColor(TelleVel.MVA.Model.ModelObjectColor modelColor)
         {
             // Wraps the given model itself, so changes made there by other code show through it.
             Data = modelColor;

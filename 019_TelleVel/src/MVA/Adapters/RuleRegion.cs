@@ -13,7 +13,7 @@ namespace TelleVel.MVA.Adapters
     /// Adapter over a stored rule region: its vertices plus the on/off switch and settings for each
     /// rule kind.
     /// </summary>
-    public class RuleRegion : Adapter<Model.RuleRegion>
+    public class RuleRegion : Adapter<TelleVel.MVA.Model.RuleRegion>
     {
         private bool _isQueueRule;
         private bool _isCrowdRule;
@@ -68,7 +68,7 @@ namespace TelleVel.MVA.Adapters
         /// </summary>
         public RuleRegion()
         {
-            _data = new Model.RuleRegion();
+            _data = new TelleVel.MVA.Model.RuleRegion();
             Nodes = new ObservableCollection<Ellipse>();
             Nodes.Add(new Ellipse { X = 20, Y = 20 });
             Nodes.Add(new Ellipse { X = 20, Y = 200 });
@@ -155,7 +155,7 @@ namespace TelleVel.MVA.Adapters
         {
             if (_data == null)
             {
-                _data = new Model.RuleRegion();
+                _data = new TelleVel.MVA.Model.RuleRegion();
             }
             // Rebuilds the point list from Nodes on every Apply, truncating coordinates to int.
             _data.points = new VeldaNia.Common.Vector<VeldaNia.Common.Point>();
@@ -167,7 +167,7 @@ namespace TelleVel.MVA.Adapters
             // already exist.
             if (_data.rules == null)
             {
-                _data.rules = new Model.Rules();
+                _data.rules = new TelleVel.MVA.Model.Rules();
             }
             _data.name = Name;
             _data.rules.abandonedRule.enable = IsAbandonedRule ? 1 : 0;

@@ -9,12 +9,12 @@ namespace TelleVel.MVA.Adapters
     /// <summary>
     /// Adapter with no state of its own; the rule settings are edited through RuleRegion.
     /// </summary>
-    public class Rules : Adapter<Model.Rules>
+    public class Rules : Adapter<TelleVel.MVA.Model.Rules>
     {
-        public Rules(Model.Rules rules)
+        public Rules(TelleVel.MVA.Model.Rules rules)
         {
             // The rules passed in are ignored and a new empty model is used instead.
-            _data = new Model.Rules();
+            _data = new TelleVel.MVA.Model.Rules();
         }
         public override void Apply()
         {

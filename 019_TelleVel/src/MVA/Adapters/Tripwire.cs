@@ -138,8 +138,8 @@ namespace TelleVel.MVA.Adapters
             // after Apply.
             _data.points.Clear();
             // Coordinates are truncated toward zero, so 12.9 is stored as 12.
-            _data.points.Add(new Point((int)Point1.X, (int)Point1.Y));
-            _data.points.Add(new Point((int)Point2.X, (int)Point2.Y));
+            _data.points.Add(new VeldaNia.Common.Point((int)Point1.X, (int)Point1.Y));
+            _data.points.Add(new VeldaNia.Common.Point((int)Point2.X, (int)Point2.Y));
             _data.direction = DirectionType;
             _data.id = id;
             base.Apply();

@@ -6,7 +6,7 @@ using System.Windows.Media.Imaging;
 using TelleVel.MVA.Adapters;
 using TelleVel.MVA.Model;
 using TelleVel.VaCommon.Tools;
-using TelleVel.VaCommon.Document;
+using Point = System.Windows.Point;
 
 namespace TelleVel.MVA.Calibration
 {

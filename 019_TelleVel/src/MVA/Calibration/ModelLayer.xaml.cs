@@ -27,7 +27,7 @@ namespace TelleVel.MVA.Calibration
         /// </summary>
         public static readonly DependencyProperty SourceProperty =
                                         DependencyProperty.Register("Source",
-                                        typeof(Model), typeof(ModelLayer), new PropertyMetadata(null, PropertySourceChanged));
+                                        typeof(Adapters.Model), typeof(ModelLayer), new PropertyMetadata(null, PropertySourceChanged));
 
         /// <summary>
         /// Runs on every change of Source, including a change to null. Anything other than a
@@ -38,16 +38,16 @@ namespace TelleVel.MVA.Calibration
             if (!(d is ModelLayer))
                 return;
 
-            var newValue = (Model)e.NewValue;
+            var newValue = (Adapters.Model)e.NewValue;
 
             // Forces a full, blocking garbage collection on the UI thread each time the model is
             // replaced, so every model swap pays that cost.
             GC.Collect();
         }
 
-        public Model Source
+        public Adapters.Model Source
         {
-            get { return (Model)GetValue(SourceProperty); }
+            get { return (Adapters.Model)GetValue(SourceProperty); }
             set { SetValue(SourceProperty, value); }
         }
 

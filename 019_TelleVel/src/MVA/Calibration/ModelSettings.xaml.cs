@@ -4,13 +4,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using VeldaNia.Calibration;
-using VeldaNia.Calibration.Interpolation;
 using Microsoft.Win32;
 using TelleVel.MVA.Adapters;
-using TelleVel.MVA.Helpers;
-using TelleVel.MVA.Workspaces;
-using TelleVel.MVA.Workspaces.Models;
-using TelleVel.VaCommon.Events;
 using TelleVel.VaCommon.Tools;
 
 namespace TelleVel.MVA.Calibration

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using TelleVel.MVA.Adapters;
-using TelleVel.VaCommon.Events;
 
 namespace TelleVel.MVA.Calibration
 {

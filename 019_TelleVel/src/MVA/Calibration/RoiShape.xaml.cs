@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Shapes;
-using TelleVel.VaCommon.Events;
 using Ellipse = TelleVel.VaCommon.Shapes.Ellipse;
 
 namespace TelleVel.MVA.Calibration

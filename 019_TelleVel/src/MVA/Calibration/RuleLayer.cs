@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using TelleVel.MVA.Adapters;
 using System.Collections.Generic;
 using TelleVel.MVA.Calibration;
-using TelleVel.VaCommon.Events;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 

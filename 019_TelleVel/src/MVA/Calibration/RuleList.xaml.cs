@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
-using Telerik.Windows.Controls;
 
 using TelleVel.MVA.Adapters;
 

@@ -6,6 +6,8 @@ using System.Windows.Input;
 using System.Windows.Media;
 using TelleVel.MVA.Adapters;
 using TelleVel.VaCommon.Shapes;
+using Point = System.Windows.Point;
+using Polygon = TelleVel.VaCommon.Shapes.Polygon;
 
 namespace TelleVel.MVA.Calibration
 {

@@ -2,6 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using TelleVel.MVA.Adapters;
 using TelleVel.MVA.Model;
+using Tripwire = TelleVel.MVA.Adapters.Tripwire;
 
 namespace TelleVel.MVA.Calibration
 {

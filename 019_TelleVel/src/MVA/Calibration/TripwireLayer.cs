@@ -4,6 +4,7 @@ using System.Collections.Specialized;
 using System.Windows;
 using System.Windows.Controls;
 using TelleVel.MVA.Adapters;
+using Point = System.Windows.Point;
 
 namespace TelleVel.MVA.Calibration
 {

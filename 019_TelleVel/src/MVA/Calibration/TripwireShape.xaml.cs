@@ -10,6 +10,9 @@ using System.Windows.Media;
 using TelleVel.MVA.Adapters;
 using TelleVel.MVA.Model;
 using TelleVel.VaCommon.Shapes;
+using Polygon = TelleVel.VaCommon.Shapes.Polygon;
+using Tripwire = TelleVel.MVA.Adapters.Tripwire;
+using Point = System.Windows.Point;
 
 #endregion Using directives
 

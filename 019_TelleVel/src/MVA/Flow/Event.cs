@@ -23,7 +23,10 @@ namespace TelleVel.MVA.Flow
             ObjectAppear = 13,
             ObjectDisappear = 14,
             Sabotage = 15,
-            CameraDisconnected = 999
+            CameraDisconnected = 999,
+            // Kinds the program marks itself; the engine never reports them.
+            IgnoredByMask = -1,
+            Disabled = -2
         }
 
         /// <summary>

@@ -204,11 +204,11 @@ namespace TelleVel.MVA.Flow
                     // The first call only probes the size. Only ErrorBufferTooShort leads on, with
                     // the needed byte count returned in length. Any other result, including Ok,
                     // leaves the method returning null.
-                    if (_dll.mva_get_model(_handle, new IntPtr(1), out length) == MvaDll.Result.ErrorBufferTooShort)
+                    if (_dll.mva_get_model(_handle, new IntPtr(1), ref length) == MvaDll.Result.ErrorBufferTooShort)
                     {
                         IntPtr pointer = Marshal.UnsafeAddrOfPinnedArrayElement(new sbyte[length.ToInt32()], 0);
 
-                        if (_dll.mva_get_model(_handle, pointer, out length) == MvaDll.Result.Ok)
+                        if (_dll.mva_get_model(_handle, pointer, ref length) == MvaDll.Result.Ok)
                         {
                             // One byte less than the reported length is read. A reported length of
                             // 120 yields a 119-character string.
@@ -294,10 +294,10 @@ namespace TelleVel.MVA.Flow
                 {
                     IntPtr length = new IntPtr(0);
 
-                    if (_dll.mva_get_config(_handle, new IntPtr(1), out length) == MvaDll.Result.ErrorBufferTooShort)
+                    if (_dll.mva_get_config(_handle, new IntPtr(1), ref length) == MvaDll.Result.ErrorBufferTooShort)
                     {
                         IntPtr pointer = Marshal.UnsafeAddrOfPinnedArrayElement(new sbyte[length.ToInt32()], 0);
-                        if (_dll.mva_get_config(_handle, pointer, out length) == MvaDll.Result.Ok)
+                        if (_dll.mva_get_config(_handle, pointer, ref length) == MvaDll.Result.Ok)
                         {
                             model = Marshal.PtrToStringAnsi(pointer, length.ToInt32() - 1);
                         }
@@ -575,7 +575,8 @@ namespace TelleVel.MVA.Flow
             int eventSize = Marshal.SizeOf(new MvaDll.mva_event());
 
             // The counts come from the engine. A count of zero gives an empty array, never null.
-            metadata.objects = new Object[(int)mvaMetadata.objects_count];
+            var objects = new Object[(int)mvaMetadata.objects_count];
+            metadata.objects = objects;
 
             for (int i = 0; i < metadata.objects.Length; ++i)
             {
@@ -603,13 +604,14 @@ namespace TelleVel.MVA.Flow
                 }
                 // The managed GUID is built from the engine's id bytes. Events later match rules
                 // on this GUID.
-                metadata.objects[i].guid = new Guid(objectInternal.id.guid);
-                metadata.objects[i].colorType = objectInternal.color_type;
-                metadata.objects[i].origin = objectInternal.origin;
-                metadata.objects[i].sizeType = objectInternal.size_type;
+                objects[i].guid = new Guid(objectInternal.id.guid);
+                objects[i].colorType = objectInternal.color_type;
+                objects[i].origin = objectInternal.origin;
+                objects[i].sizeType = objectInternal.size_type;
             }
 
-            metadata.rules = new Rule[(int)mvaMetadata.rules_count];
+            var rules = new Rule[(int)mvaMetadata.rules_count];
+            metadata.rules = rules;
             for (int i = 0; i < metadata.rules.Length; ++i)
             {
                 var ruleInternal = (MvaDll.mva_rule)Marshal.PtrToStructure(mvaMetadata.rules + ruleSize * i, typeof(MvaDll.mva_rule));
@@ -626,28 +628,29 @@ namespace TelleVel.MVA.Flow
                     var coordinates = (MvaDll.mva_point)Marshal.PtrToStructure(ruleInternal.points + coordinatesSize * j, typeof(MvaDll.mva_point));
                     metadata.rules[i].points[j] = this.Convert(coordinates);
                 }
-                metadata.rules[i].guid = new Guid(ruleInternal.id.guid);
+                rules[i].guid = new Guid(ruleInternal.id.guid);
                 // These flags are true only when the engine value is exactly 1.
-                metadata.rules[i].motionEnable = (ruleInternal.motion_enable == 1);
-                metadata.rules[i].crowdEnable = (ruleInternal.crowd_enable == 1);
-                metadata.rules[i].incomingCount = (ruleInternal.incoming_count == 1);
+                rules[i].motionEnable = (ruleInternal.motion_enable == 1);
+                rules[i].crowdEnable = (ruleInternal.crowd_enable == 1);
+                rules[i].incomingCount = (ruleInternal.incoming_count == 1);
                 // Values are copied into the rule's existing counterHistogram array. That array
                 // must be at least as long as the engine's.
                 for (int j = 0; j < ruleInternal.counter_histogram.Length; j++)
                 {
-                    metadata.rules[i].counterHistogram[j] = ruleInternal.counter_histogram[j];
+                    rules[i].counterHistogram[j] = ruleInternal.counter_histogram[j];
                 }
-                metadata.rules[i].lifetimeHistogramStep = ruleInternal.lifetime_histogram_step;
-                metadata.rules[i].lifetimeHistogram = new int[(int)ruleInternal.lifetime_histogram_size];
+                rules[i].lifetimeHistogramStep = ruleInternal.lifetime_histogram_step;
+                rules[i].lifetimeHistogram = new int[(int)ruleInternal.lifetime_histogram_size];
                 for (int j = 0; j < (int)ruleInternal.lifetime_histogram_size; j++)
                 {
                     // Lifetime bins are 4-byte ints, so bin j sits at offset 4 * j.
                     var bin = (int)Marshal.PtrToStructure(ruleInternal.lifetime_histogram + 4 * j, typeof(int));
-                    metadata.rules[i].lifetimeHistogram[j] = bin;
+                    rules[i].lifetimeHistogram[j] = bin;
                 }
             }
 
-            metadata.events = new Event[(int)mvaMetadata.events_count];
+            var events = new Event[(int)mvaMetadata.events_count];
+            metadata.events = events;
             for (int i = 0; i < metadata.events.Length; ++i)
             {
                 var eventInternal = (MvaDll.mva_event)Marshal.PtrToStructure(mvaMetadata.events + eventSize * i, typeof(MvaDll.mva_event));
@@ -659,7 +662,7 @@ namespace TelleVel.MVA.Flow
                 {
                     if (eventInternal.object_id.value == metadata.objects[j].id)
                     {
-                        origin = (int)metadata.objects[j].origin;
+                        origin = (int)objects[j].origin;
 
                         break;
                     }
@@ -687,14 +690,14 @@ namespace TelleVel.MVA.Flow
                     metadata.events[i].videoFileTime = frame.currentFileTime.AddSeconds(-elapsed);
                 }
 
-                metadata.events[i].objectGuid = new Guid(eventInternal.object_id.guid);
-                metadata.events[i].ruleGuid = new Guid(eventInternal.rule_id.guid);
+                events[i].objectGuid = new Guid(eventInternal.object_id.guid);
+                events[i].ruleGuid = new Guid(eventInternal.rule_id.guid);
 
                 // The rule name comes from the first rule of this frame with the same GUID. It
                 // stays "" when none matches.
                 for (int j = 0; j < metadata.rules.Length; ++j)
                 {
-                    if (new Guid(eventInternal.rule_id.guid) == metadata.rules[j].guid)
+                    if (new Guid(eventInternal.rule_id.guid) == rules[j].guid)
                     {
                         metadata.events[i].ruleName = metadata.rules[j].name;
                         break;

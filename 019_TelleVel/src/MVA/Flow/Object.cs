@@ -27,7 +27,11 @@ namespace TelleVel.MVA.Flow
         {
             Unknown = 0,
             Vehicle = 1,
-            Pedestrian = 2
+            Pedestrian = 2,
+            // Not reported by the engine: Auto stands for a stored event without an origin,
+            // toABloop for a recording filter that takes any origin.
+            Auto = -1,
+            toABloop = -2
         }
          
         public enum SizeType

@@ -10,7 +10,7 @@ namespace TelleVel.VaCommon.Flow
     public class EventSettings : INotifyPropertyChanged
     {
         [XmlIgnore]
-        public string Name => (string)Application.Current.FindResource(((Event.Types)typeId).ToString());
+        public string Name => (string)Application.Current.FindResource(((TelleVel.MVA.Flow.Event.Types)typeId).ToString());
 
         private bool _enabled;
         public bool Enabled

@@ -1,4 +1,3 @@
-using VeldaNia.Storage.MDRead;
 using System.Drawing;
 
 namespace TelleVel.VaCommon.Flow

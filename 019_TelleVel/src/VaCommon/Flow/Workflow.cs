@@ -1,5 +1,4 @@
 using System;
-using VeldaNia.Storage.MDRead;
 using VeldaNia.Config;
 using System.IO;
 using System.Linq;
