@@ -125,11 +125,9 @@ namespace TelleVel.MVA.Calibration
         /// <summary>
         /// Source property
         /// </summary>
-        public Adapters.Polygon Source
+        public HorizontalMarker Source
         {
-            // The property is registered as HorizontalMarker but exposed as Polygon, so the getter
-            // throws if the stored value is not a Polygon.
-            get { return (Adapters.Polygon)GetValue(SourceProperty); }
+            get { return (HorizontalMarker)GetValue(SourceProperty); }
             set { SetValue(SourceProperty, value); }
         }
     }

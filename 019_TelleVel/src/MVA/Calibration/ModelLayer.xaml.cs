@@ -55,9 +55,9 @@ namespace TelleVel.MVA.Calibration
                                         DependencyProperty.Register("TripwireSource",
                                         typeof(ObservableCollection<Tripwire>), typeof(ModelLayer), new PropertyMetadata(null));
 
-        public RuleRegion TripwireSource
+        public ObservableCollection<Tripwire> TripwireSource
         {
-            get { return (RuleRegion)GetValue(TripwireSourceProperty); }
+            get { return (ObservableCollection<Tripwire>)GetValue(TripwireSourceProperty); }
             set { SetValue(TripwireSourceProperty, value); }
         }
 
@@ -65,9 +65,9 @@ namespace TelleVel.MVA.Calibration
                                         DependencyProperty.Register("RuleSource",
                                         typeof(ObservableCollection<RuleRegion>), typeof(ModelLayer), new PropertyMetadata(null));
 
-        public RuleRegion RuleSource
+        public ObservableCollection<RuleRegion> RuleSource
         {
-            get { return (RuleRegion)GetValue(RuleSourceProperty); }
+            get { return (ObservableCollection<RuleRegion>)GetValue(RuleSourceProperty); }
             set { SetValue(RuleSourceProperty, value); }
         }
 
