@@ -28,7 +28,7 @@ return DecryptFromBytes(Convert.FromBase64String(c), provider.Key, provider.IV);
 private static string DecryptFromBytes(byte[] Data, byte[] Key, byte[] IV)
 {using (var reader = new StreamReader(new CryptoStream(new MemoryStream(Data),new TripleDESCryptoServiceProvider().CreateDecryptor(Key, IV),CryptoStreamMode.Read), new UnicodeEncoding()))
 {return reader.ReadToEnd();}}
-static string Md5Hex(string input)
+internal static string Md5Hex(string input)
 {using (MD5 md5 = MD5.Create())
 {byte[] data;data = Encoding.ASCII.GetBytes(input);
 byte[] hash;hash = md5.ComputeHash(data);
