@@ -19,16 +19,12 @@ using Garlebex.Core.ConfigMigrators;
 using Garlebex.UsageAnalytics;
 using System.Threading;
 using System.Windows.Markup;
-using Helper.Json;
 using Lorvetia;
 using Garlebex.Core.License;
 using System.Linq.Expressions;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
 using utils;
-using utils.diagnostics;
-using utils.threading;
-using utils.wpf;
 using NotifyRecord = Garlebex.Notify.NotifyRecord;
 using NotifyForm = Garlebex.Notify.NotifyForm;
 using Application = System.Windows.Application;
@@ -37,16 +33,10 @@ using System.Threading.Tasks;
 using System.Reactive;
 using Telerik.Windows.Controls;
 using System.Reactive.Disposables;
-using utils.rx;
-using utils.wnd;
 using System.Xml.Serialization;
 using Garlebex.Core.PingService;
-using Garlebex.Debugging;
 using Garlebex.IPC;
 using Garlebex.REST;
-using Lorvetia.Watchdog.AuxModels;
-using Garlebex.REST.Data.Channels;
-using Garlebex.Utils;
 
 namespace Garlebex
 {

@@ -20,10 +20,28 @@ namespace Garlebex
     public string Version { get; set; }
 
     /// <summary>
-    /// Evaluated when the class is first used, so this needs a running WPF Application that holds
-    /// the "Lorvetia" resource.
+    /// Evaluated when the class is first used: the running WPF Application's "Lorvetia" resource,
+    /// or "Lorvetia" where there is no WPF (Mono) or no Application.
     /// </summary>
-    public static readonly string applicationName = (string)System.Windows.Application.Current.FindResource("Lorvetia");
+    public static readonly string applicationName = ApplicationName();
+
+    private static string ApplicationName()
+    {
+      try
+      {
+        return FindApplicationName();
+      }
+      catch (Exception)
+      {
+        return "Lorvetia";
+      }
+    }
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private static string FindApplicationName()
+    {
+      return (string)System.Windows.Application.Current.FindResource("Lorvetia");
+    }
     public static readonly string configName = "AppConfig.xml";
 
     private string _language;
@@ -87,6 +105,24 @@ namespace Garlebex
     /// Every set, including the one during XML deserialisation, reapplies the UI culture
     /// dictionary.
     /// </summary>
+    /// <summary>Applies the culture where WPF runs; without WPF (Mono) there is nothing to apply.</summary>
+    private static void SetCulture(string language)
+    {
+      try
+      {
+        SetAppCulture(language);
+      }
+      catch (FileNotFoundException)
+      {
+      }
+    }
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private static void SetAppCulture(string language)
+    {
+      App.SetCulture(language);
+    }
+
     public string Language
     {
       get => _language;
@@ -94,7 +130,7 @@ namespace Garlebex
       {
         _language = value;
         RaisePropertyChanged("Language");
-        App.SetCulture(_language);
+        SetCulture(_language);
       }
     }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 
-using UsageAnalytics;
 
 #region Task Extensions
 
@@ -48,13 +47,8 @@ namespace Garlebex
     using System.Windows.Controls.Primitives;
     using System.Windows.Data;
     using System.Xml.Linq;
-    using Garlebex.Kernel;
     using Garlebex.Properties;
-    using Garlebex.Utilities;
-    using Garlebex.Update;
     using Telerik.Windows.Controls;
-    using Telerik.Windows.Controls.Charting;
-    using UsageAnalytics;
     using Garlebex.UsageAnalytics;
     using utils;
 
@@ -244,7 +238,7 @@ namespace Garlebex
             TrialExpired,
         }
 
-        public NewsWindow(Type type, ContentControl owner, string content, bool important = false)
+        public NewsWindow(Type type, ContentControl owner, string content = null, bool important = false)
         {
             InitializeComponent();
             this.UsageAnalyticsPageEnterExitOnClosed();

@@ -8,17 +8,11 @@ namespace Garlebex
     using System.Windows.Shell;
     using System.Threading;
     using Garlebex.Core;
-    using Garlebex.Core.Config;
     using Garlebex.Helper;
-    using Garlebex.Videosource;
     using Telerik.Windows.Controls;
-    using Utils.Common;
     using Garlebex.Properties;
     using System.Threading.Tasks;
-    using Garlebex.Windows;
-    using Telerik.Windows.Controls.Charting;
     using Telerik.Windows.Controls.Navigation;
-    using Telerik.Windows.DragDrop;
 
     public partial class MainWindow : Telerik.Windows.Controls.RadWindow
     {

@@ -1,4 +1,3 @@
-using NetworkUtilities;
 using System;
 using System.IO;
 using System.Windows;

@@ -11,7 +11,7 @@ using FFmpegNET;
 using Garlebex.Core;
 using System.Collections.Specialized;
 using Telerik.Windows.Controls;
-using UsageAnalytics;
+using Garlebex.UsageAnalytics;
 using TelleVel.MVA;
 
 namespace Garlebex.Controls

@@ -8,7 +8,7 @@ using Garlebex.Core;
 using Garlebex.Helper;
 using Telerik.Windows.Controls;
 using System.Windows.Threading;
-using UsageAnalytics;
+using Garlebex.UsageAnalytics;
 
 namespace Garlebex.Controls
 {

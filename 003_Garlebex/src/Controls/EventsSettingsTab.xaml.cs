@@ -13,7 +13,7 @@ using TelleVel.MVA;
 using Garlebex.Helper;
 using Microsoft.Win32;
 using Telerik.Windows.Controls.Navigation;
-using UsageAnalytics;
+using Garlebex.UsageAnalytics;
 
 namespace Garlebex.Controls
 {

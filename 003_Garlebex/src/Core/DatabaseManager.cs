@@ -4,7 +4,6 @@ using System.Data;
 using TelleVel.MVA.Flow;
 using TelleVel.VaCommon.Flow;
 using System.Data.SqlServerCe;
-using TelleVel.MVA.Flow.Object;
 using System.Linq;
 
 namespace Garlebex.Core

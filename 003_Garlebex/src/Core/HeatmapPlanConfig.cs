@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using TelleVel.VaCommon.Primitives;
-using TelleVel.VaCommon.Shildt;
 using System.Windows;
 
 namespace Garlebex.Core

@@ -1,8 +1,6 @@
 using System;
 using System.Windows;
 using Telerik.Windows.Controls;
-using Watchdog;
-using Watchdog.Utilities;
 
 namespace Garlebex.Core
 {

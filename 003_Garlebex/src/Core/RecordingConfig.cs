@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using TelleVel;
 using TelleVel.MVA;
-using TelleVel.MVA.Flow.Object;
-using TelleVel.MVA.Flow.Event;
+using static TelleVel.MVA.Flow.Object;
 using Garlebex.Mvvm;
 
 namespace Garlebex.Core

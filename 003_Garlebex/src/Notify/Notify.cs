@@ -1,5 +1,4 @@
 using System;
-using DirectShowLib;
 using System.Windows.Forms;
 using System.Threading;
 using Garlebex.Properties;

@@ -7,19 +7,12 @@ namespace Garlebex.REST
     using System.ServiceModel;
     using System.ServiceModel.Web;
     using System.Net;
-    using Utils.Linq;
     using System.Net.Http;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json;
     using Garlebex.Helper;
     using Garlebex.Core;
-    using Utils.Wpf;
-    using Utils.Common;
-    using Garlebex.Core.Config;
     using Garlebex.Properties;
-    using Garlebex.Videosource;
-    using Garlebex.Watchdog;
-    using Utils.Diagnostics;
 
     /// <summary>
     /// Event record as returned by the web API. DataMember names set the JSON field names, so

@@ -17,7 +17,7 @@ namespace Garlebex.Controls.Converters
         {
             if (parameter.ToString() == "DiscoveryVisibility")
             {
-                if ((DiscoveryOperator.DiscoveryStatus)value == DiscoveryOperator.DiscoveryStatus.Inactive)
+                if ((DiscoveryOperator.DiscoveryStatus)value == DiscoveryOperator.DiscoveryStatus.Normal)
                 {
                     // Hidden, not Collapsed, so the element keeps its layout space and nearby
                     // controls don't shift.

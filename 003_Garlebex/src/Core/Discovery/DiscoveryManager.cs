@@ -71,7 +71,7 @@ namespace Garlebex.Core.Discovery
         /// This method refreshes the list reporting new ONVIF nodes using
         /// Web Service Discovery.
         /// </summary>
-        public void Refresh(NetworkCredential account)
+        public void Refresh(NetworkCredential account = null)
         {
             // Disposing drops the running discovery and all removal handlers before the list is
             // cleared, so stale nodes can't raise NodeBye afterwards.

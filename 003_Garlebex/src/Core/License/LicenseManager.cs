@@ -2,14 +2,12 @@ using System;
 using System.Globalization;
 using Microsoft.Win32;
 using System.Linq;
-using Garlebex.Assets;
 using Garlebex.Helper;
 using Garlebex.Mvvm;
 using Garlebex.Properties;
 using Helper;
 using System.Windows;
 using log4net;
-using Garlebex.Core.License.Registration;
 
 namespace Garlebex.Core.License
 {

@@ -11,14 +11,10 @@ using System.Reactive.Threading.Tasks;
 using System.Threading;
 using System.Windows;
 using VeldaNia.Utils;
-using Garlebex.Core.HeatmapPlanner;
 using Garlebex.Core.License;
-using Garlebex.Core.RestApi;
 using Garlebex.Helper;
-using DevComp.Common;
 using Helper;
 using Newtonsoft.Json;
-using Onvif;
 using TimeZoneConverter;
 using Activator = Garlebex.Core.License.Activator;
 

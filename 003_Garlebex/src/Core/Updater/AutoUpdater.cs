@@ -30,8 +30,8 @@ namespace Garlebex.Core.Updater
 
             if (u != null)
             {
-                var v = new Version(u.version);
-                var current = new Version("2.3.6");
+                var v = new System.Version(u.version);
+                var current = new System.Version("2.3.6");
 
                 if (v <= current)
                 {
