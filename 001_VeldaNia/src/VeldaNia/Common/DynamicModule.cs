@@ -34,14 +34,15 @@ namespace VeldaNia.Common
             _handle = TryLoadLibrary(dllName);
             if (_handle != IntPtr.Zero)
             {
-                foreach (var field in fields)
+                var procs = fields.Select(field => GetProcAddress(_handle, field.Name)).ToArray();
+                if (procs.All(proc => proc != IntPtr.Zero))
                 {
-                    var proc = GetProcAddress(_handle, field.Name);
-                    if (proc == IntPtr.Zero)
-                        throw new EntryPointNotFoundException($"{dllName}: {field.Name}");
-                    field.SetValue(this, Marshal.GetDelegateForFunctionPointer(proc, field.FieldType));
+                    for (int i = 0; i < fields.Length; i++)
+                        fields[i].SetValue(this, Marshal.GetDelegateForFunctionPointer(procs[i], fields[i].FieldType));
+                    return;
                 }
-                return;
+                // Not the native library (the managed stand-in has no exports).
+                Dispose();
             }
 
             var methods = Assembly.Load(new AssemblyName(Path.GetFileNameWithoutExtension(dllName)))
