@@ -132,7 +132,8 @@ namespace Garlebex.Core
                 // already has both columns is left alone.
                 if(originNotExist || videoFileNotExist)
                 {
-                    using (SqlCeCommand command = new SqlCeCommand(addColumn, connection))
+                    // When only origin is missing, its definition ends the list with a comma.
+                    using (SqlCeCommand command = new SqlCeCommand(addColumn.TrimEnd(' ', ','), connection))
                         command.ExecuteNonQuery();
 
                     // for double type for Events.timestamp
@@ -503,7 +504,7 @@ namespace Garlebex.Core
                 originStr = " AND origin = " + origin;
             }
 
-            return " WHERE video_file_time >= @time"
+            return " WHERE video_file_time >= @time AND video_file_time <= @timeEnd"
                 + " AND timestamp <= @timestamp"
                 + " AND channel_guid = @channelGuid" + rulesStr + eventTypesStr + originStr;
         }
@@ -529,6 +530,7 @@ namespace Garlebex.Core
                     var timestamp = (endTime - startTime).TotalSeconds;
 
                     command.Parameters.AddWithValue("@time", time);
+                    command.Parameters.AddWithValue("@timeEnd", endTime);
                     command.Parameters.AddWithValue("@timestamp", timestamp);
                     command.Parameters.AddWithValue("@channelGuid", channelGuid.ToString());
 
@@ -669,6 +671,7 @@ namespace Garlebex.Core
                             var time = startTime;
                             var timestamp = (endTime - startTime).TotalSeconds;
                             command.Parameters.AddWithValue("@time", time);
+                            command.Parameters.AddWithValue("@timeEnd", endTime);
                             command.Parameters.AddWithValue("@timestamp", timestamp);
                         }
                         command.Parameters.AddWithValue("@channelGuid", channelGuid.ToString());
