@@ -7,7 +7,6 @@ using System.Windows.Media.Imaging;
 using Telerik.Windows.Controls;
 using Microsoft.Win32;
 using Garlebex.Core;
-using utils.linq;
 using System.Collections.ObjectModel;
 using Garlebex.Helper;
 

@@ -7,7 +7,6 @@ using Garlebex.Helper;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Collections.Generic;
-using FFmpegNET;
 using Garlebex.Core;
 using System.Collections.Specialized;
 using Telerik.Windows.Controls;

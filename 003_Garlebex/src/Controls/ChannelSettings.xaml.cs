@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using Garlebex.Controls.Launcher;
 using Garlebex.Core;
 using Garlebex.Helper;
 using System.Windows.Input;

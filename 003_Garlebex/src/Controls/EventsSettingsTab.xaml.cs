@@ -12,7 +12,6 @@ using TelleVel.VaCommon.Flow;
 using TelleVel.MVA;
 using Garlebex.Helper;
 using Microsoft.Win32;
-using Telerik.Windows.Controls.Navigation;
 using Garlebex.UsageAnalytics;
 
 namespace Garlebex.Controls

@@ -1,4 +1,3 @@
-using Garlebex.Controls.View;
 using Garlebex.Helper;
 using System;
 using System.Collections;

@@ -6,7 +6,6 @@ namespace Garlebex.Controls
   using System.Windows.Controls.Primitives;
   using System.Windows.Input;
   using System.Windows.Media.Imaging;
-  using Video.Subelements;
 
   /// <summary>
   /// Interaction logic for PlaybackControls.xaml

@@ -5,7 +5,6 @@ using Garlebex.Helper;
 using TelleVel.MVA;
 using Garlebex.Core.License;
 using Garlebex.Core;
-using Garlebex.Helper.SmtpEmail;
 
 namespace Garlebex.Controls
     {
