@@ -1,9 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using Garlebex.Controls.Statistics.Models;
 using Garlebex.Core;
-using Garlebex.Module.VideoAnalytics;
 
 
 namespace Garlebex.Controls

@@ -1,11 +1,9 @@
 using Garlebex.Controls.Statistics.ChartView;
-using Garlebex.Controls.Statistics.PieChartView;
 using Garlebex.Core.License;
 using Garlebex.Mvvm;
 using TelleVel.MVA.Model;
 using VeldaNia.Common;
 using Garlebex.Helper;
-using DatabaseConfirmationWindow;
 using onvif.services;
 using System;
 using System.Collections.Generic;
@@ -19,7 +17,6 @@ using System.Threading.Tasks;
 using System.Timers;
 using System.Windows;
 using System.Windows.Media.Imaging;
-using ServiceResults = TelleVel.VaCommon.Service.Result;
 using Timer = System.Timers.Timer;
 
 namespace Garlebex.Core
