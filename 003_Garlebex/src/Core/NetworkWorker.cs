@@ -83,11 +83,7 @@ namespace Garlebex.Core
                                         {
                                             // Profiles is bound to the UI, so it is filled on the
                                             // dispatcher thread before completing.
-                                            System.Windows.Application.Current.Dispatcher.Invoke(() =>
-                                            {
-                                                profiles.Clear();
-                                                pr.ForEach(profiles.Add);
-                                            });
+                                            FillProfilesOnUi(pr);
 
                                             takCompletion.SetResult(Result.ManyProfiles);
                                         }
@@ -115,6 +111,20 @@ namespace Garlebex.Core
                     }, err => takCompletion.SetResult(ProcessError(err)));
             });
             return takCompletion.Task;
+        }
+
+        /// <summary>
+        /// Kept apart from the callback, so that where WPF can't be loaded (Mono) only this call
+        /// fails, inside the callback's own try block, and the task still completes.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void FillProfilesOnUi(Profile[] pr)
+        {
+            System.Windows.Application.Current.Dispatcher.Invoke(() =>
+            {
+                profiles.Clear();
+                pr.ForEach(profiles.Add);
+            });
         }
 
         private Result ProcessError(Exception err)

@@ -150,7 +150,7 @@ namespace Garlebex.Core.Discovery
         void DisposeUnsafe()
         {
             subscription.Disposable = null;
-            dclient.Dispose();
+            ((IDisposable)dclient).Dispose();
         }
 
         public void Dispose()
