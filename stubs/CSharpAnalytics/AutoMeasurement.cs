@@ -65,13 +65,10 @@ namespace CSharpAnalytics
 
         public static VisitorStatus VisitorStatus { get; private set; } = VisitorStatus.Active;
 
-        public static MeasurementConfiguration Configuration { get; private set; }
-
         public static Task Start(MeasurementConfiguration configuration, string contentGroup = null, TimeSpan? uploadInternal = null)
         {
             if (Instance == null)
                 throw new InvalidOperationException("AutoMeasurement.Instance must be set before Start");
-            Configuration = configuration;
             DebugWriter?.Invoke("started " + configuration.ApplicationName);
             return Task.FromResult(0);
         }
