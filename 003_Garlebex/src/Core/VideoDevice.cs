@@ -103,21 +103,17 @@ namespace Garlebex.Core
         public int Height { get; set; }
 
         /// <summary>The resolution whose width is nearest the given one, or null for none.</summary>
-        public static Resolution NearestToWidth(Resolution[] resolutions, int width)
-        {
-            Resolution nearest = null;
-            foreach (var resolution in resolutions ?? new Resolution[0])
-                if (nearest == null || Math.Abs(resolution.Width - width) < Math.Abs(nearest.Width - width))
-                    nearest = resolution;
-            return nearest;
-        }
+        public static Resolution NearestToWidth(Resolution[] resolutions, int width) => Nearest(resolutions, r => Math.Abs(r.Width - width));
 
         /// <summary>The resolution whose height is nearest 480 lines, or null for none.</summary>
-        public static Resolution NearestTo480p(Resolution[] resolutions)
+        public static Resolution NearestTo480p(Resolution[] resolutions) => Nearest(resolutions, r => Math.Abs(r.Height - 480));
+
+        /// <summary>The first resolution with the smallest distance, or null for none.</summary>
+        private static Resolution Nearest(Resolution[] resolutions, Func<Resolution, int> distance)
         {
             Resolution nearest = null;
             foreach (var resolution in resolutions ?? new Resolution[0])
-                if (nearest == null || Math.Abs(resolution.Height - 480) < Math.Abs(nearest.Height - 480))
+                if (nearest == null || distance(resolution) < distance(nearest))
                     nearest = resolution;
             return nearest;
         }
