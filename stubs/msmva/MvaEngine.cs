@@ -38,7 +38,30 @@ public static class MvaEngine
     private class Engine
     {
         public string Model;
-        public string Config = DefaultConfig();
+        public string Config;
+        public int Threshold, MinArea;
+
+        public Engine()
+        {
+            SetConfig(DefaultConfig());
+        }
+
+        /// <summary>Keeps the config and reads the detector's parameters from it once.</summary>
+        public void SetConfig(string xml)
+        {
+            var config = VeldaNia.Config.Config.LoadFromString(xml);
+            int Value(string name)
+            {
+                for (int i = 0; i < config.Length; i++)
+                    if (config[i].name == name)
+                        return int.Parse(config[i].value.value.Trim());
+                return 0;
+            }
+            int threshold = Value("detector.threshold"), minArea = Value("detector.minArea");
+            Threshold = threshold;
+            MinArea = minArea;
+            Config = xml;
+        }
         public readonly Dictionary<string, string> Params = new Dictionary<string, string>();
         public Region[] Regions = new Region[0];
         public byte[] Previous;
@@ -177,8 +200,7 @@ public static class MvaEngine
             return Result.ErrorBadArgument;
         try
         {
-            VeldaNia.Config.Config.LoadFromString(xml);
-            engine.Config = xml;
+            engine.SetConfig(xml);
             return Result.Ok;
         }
         catch (Exception ex)
@@ -186,15 +208,6 @@ public static class MvaEngine
             Log("mva_set_config: " + ex.Message);
             return Result.ErrorBadArgument;
         }
-    }
-
-    private static int ConfigValue(Engine engine, string name)
-    {
-        var config = VeldaNia.Config.Config.LoadFromString(engine.Config);
-        for (int i = 0; i < config.Length; i++)
-            if (config[i].name == name)
-                return int.Parse(config[i].value.value.Trim());
-        return 0;
     }
 
     public static Result mva_calibrate(IntPtr handle, int width, int height)
@@ -277,7 +290,7 @@ public static class MvaEngine
         }
 
         // Frame differencing: the box around the pixels that changed.
-        int threshold = ConfigValue(engine, "detector.threshold"), minArea = ConfigValue(engine, "detector.minArea");
+        int threshold = engine.Threshold, minArea = engine.MinArea;
         int changed = 0, left = int.MaxValue, top = int.MaxValue, right = -1, bottom = -1;
         if (engine.Previous != null)
         {
