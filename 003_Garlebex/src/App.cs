@@ -37,6 +37,8 @@ using System.Xml.Serialization;
 using Garlebex.Core.PingService;
 using Garlebex.IPC;
 using Garlebex.REST;
+using Garlebex.AddIns.EventReceiverHost;
+using Garlebex.AddIns.EventReceiverHVAs;
 
 namespace Garlebex
 {
@@ -232,6 +234,7 @@ namespace Garlebex
 
       if (Engine != null)
         Engine.Dispose();
+      EventReceiverHost.Instance.Unload();
     }
 
     /// <summary>
@@ -372,6 +375,16 @@ namespace Garlebex
         {
           AppLogger.BasicError("Failed to start REST service", exception);
         }
+      }
+
+      try
+      {
+        EventReceiverHost.Instance.Init(new InitInfo(System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(), Garlebex.Helper.Helpers.GetUserInfo(), new AddInLogger()),
+          Garlebex.Config.BasePipelineDir, Garlebex.Config.BaseAddInsDir);
+      }
+      catch (Exception exception)
+      {
+        AppLogger.BasicError("Failed to load the add-ins", exception);
       }
 
       var _helperHost = new PermissionManager();

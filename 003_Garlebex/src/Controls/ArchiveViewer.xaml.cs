@@ -62,7 +62,7 @@ namespace Garlebex.Controls
 
         public ArchiveViewer(ChannelControl channelCtl, Garlebex.Core.ArchiveManager amanager)
         {
-            UsageAnalyticsExtensions.UsageAnalyticsPageEnterExitOnLoadedUnloaded(this, null);
+            UsageAnalyticsExtensions.UsageAnalyticsPageEnterExitOnLoadedUnloaded(this, (Type)null);
             ChannelCtl = channelCtl;
             InitializeComponent();
             ArchiveManager = amanager;

@@ -192,14 +192,14 @@ namespace Garlebex.Controls
 
                 // Size is stored as a fraction of ChannelsPanel. Changes below 70 x 50 pixels are
                 // dropped and startPoint stays put, so the drag keeps its offset.
-                var newWidth = this.Map.Positioning.Size.X * this.ChannelsPanel.ActualSize.Width - diff.X;
-                var newHeight = this.Map.Positioning.Size.Y * this.ChannelsPanel.ActualSize.Height - diff.Y;
+                var newWidth = this.Map.Positioning.Size.X * ChannelsPanel.ActualSize.Width - diff.X;
+                var newHeight = this.Map.Positioning.Size.Y * ChannelsPanel.ActualSize.Height - diff.Y;
                 if(newWidth >= minWidth && newHeight >= minHeight)
                 {
                     //set new size to map
                     this.Map.Positioning.Size = new Point(
-                        newWidth / this.ChannelsPanel.ActualSize.Width,
-                        newHeight / this.ChannelsPanel.ActualSize.Height);
+                        newWidth / ChannelsPanel.ActualSize.Width,
+                        newHeight / ChannelsPanel.ActualSize.Height);
 
                     this.startPoint = point;
                 }

@@ -108,7 +108,7 @@ namespace Garlebex.Controls
 
                 // When recording is disabled, the analytics module's render state follows the
                 // pause decision.
-                if (this.VideoChannel.Recording.Status == Recording.RecordingStatus.Disabled)
+                if (this.VideoChannel.Recording.Status == RecordingManager.RecordingStatus.Disabled)
                 {
                     this.VideoChannel.MvaModule.ChangeRender(needPause);
                 }

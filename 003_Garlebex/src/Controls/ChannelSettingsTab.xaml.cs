@@ -229,7 +229,7 @@ namespace Garlebex.Controls
                 if (!HasWebResolutions)
                     {
                         reduceResolution.IsChecked = vd.ReduceFrameSize;
-                        frameWidthReduced.SelectedValue = vd.ReducedFrameWidthPx;
+                        frameWidthReduced.SelectedValue = vd.ReducedFrameWidthPx.ToString();
                     }
                 else
                     {

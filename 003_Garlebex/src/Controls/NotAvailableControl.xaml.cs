@@ -30,7 +30,7 @@ namespace Garlebex.Controls
 		private void BuyPremium_Click(object sender, RoutedEventArgs e)
 		{
 			// Process.Start opens the link in the default browser.
-			Process.Start(Settings.Default.BuyPremiumLink);
+			Process.Start(Properties.Settings.Default.BuyPremiumLink);
 		}
 	}
 }

@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using System.Collections.ObjectModel;
 using TelleVel.MVA.Flow;
 using TelleVel.MVA;
+using Flow = TelleVel.MVA.Flow;
 using System.Reactive.Linq;
 using System.Linq;
 using utils;
@@ -74,7 +75,7 @@ namespace Garlebex.Controls
                 {
                     for (int i = 0; i < Settings.possibleLongEventPairs.Count; i++)
                     {
-                        var pair = Settings.possibleLongEventPairs[i];
+                        var pair = Settings.possibleLongEventPairs.ElementAt(i);
                         LongEvents.Add(new AllowedEvent()
                         {
                             Name = string.Format("{2}: {0} {3}: {1}",

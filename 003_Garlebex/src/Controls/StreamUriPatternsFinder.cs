@@ -4,7 +4,7 @@ using VeldaNia.Utils;
 using utils;
 
 namespace Garlebex.Controls {
-    public class StreamUriPatternsFinder: IStreamUriPatternsFinder {
+    public class StreamUriPatternsFinder: IStreamUriPatternsFinder, IDisposable {
         private readonly IStreamUriPatternsStorage _storage;
         private readonly Lazy<IStreamUriPattern[]> _streamUriPatternsLazy;
 

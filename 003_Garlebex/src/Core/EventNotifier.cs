@@ -18,6 +18,8 @@ namespace Garlebex.Core
             mailer = new Mailer(config);
         }
 
+        public Config Config => config;
+
         public void NotifyEmail(string title, string body, string attachment = null)
         {
             var attachments = new List<string>();

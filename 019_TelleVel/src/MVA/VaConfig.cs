@@ -89,6 +89,16 @@ namespace TelleVel.MVA
     }
 }
 
+namespace TelleVel.MVA
+{
+    /// <summary>Detection-threshold kinds an engine's preset may list among its event settings; they are no events to show or choose.</summary>
+    public enum EventType
+    {
+        DTHR = 18,
+        DTHR2 = 19
+    }
+}
+
 namespace TelleVel.MVA.Extensions
 {
     public static class VaConfigExtensions

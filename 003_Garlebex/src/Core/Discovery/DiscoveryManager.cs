@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Reactive.Disposables;
 using utils;
+using VeldaNia.Utils;
 
 namespace Garlebex.Core.Discovery
 {
