@@ -50,6 +50,7 @@ namespace Garlebex.Tests
         }
     }
 
+    [Collection("AddInHost")]
     public class AddInHostTests
     {
         private class ListLogger : IAddInLogger

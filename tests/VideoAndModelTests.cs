@@ -11,7 +11,6 @@ using TelleVel.MVA.Model;
 using VeldaNia.Calibration;
 using VeldaNia.Common;
 using Xunit;
-using Config = VeldaNia.Config.Config;
 
 namespace Garlebex.Tests
 {
@@ -85,14 +84,14 @@ namespace Garlebex.Tests
                 $"<item><first>{name}</first><second><value>{value}</value><desc>d</desc><value_min>0</value_min><value_max>9</value_max><value_default>{def}</value_default></second></item>";
             var xml = "<storage><map><count>3</count>" + Item("tracker.minSize", "5", "3") + Item("tracker.maxSize", "8", "8") + Item("detector.level", "2", "1") + "</map></storage>";
 
-            var config = Config.LoadFromString(xml);
+            var config = VeldaNia.Config.Config.LoadFromString(xml);
             Assert.Equal(2, config.GetGroupCount());
             Assert.Equal(2, config.GetGroup("tracker").Length);
             Assert.True(config.GetGroup("tracker").Changed());
 
             var file = Path.GetTempFileName();
             config.Save(file);
-            var loaded = Config.Load(file);
+            var loaded = VeldaNia.Config.Config.Load(file);
             Assert.Equal("5", loaded.GetGroup("tracker")[0].value.value);
             loaded.SetDefault();
             Assert.Equal("3", loaded.GetGroup("tracker")[0].value.value);
@@ -103,7 +102,7 @@ namespace Garlebex.Tests
     public class PlayflowTests
     {
         /// <summary>A YUV4MPEG2 file whose frame i is grey with luma 16 + 40 * i.</summary>
-        internal static string MakeVideo(int width, int height, int frames, int fps, Func<int, int, int, byte> luma)
+        public static string MakeVideo(int width, int height, int frames, int fps, Func<int, int, int, byte> luma)
         {
             var path = Path.Combine(Path.GetTempPath(), "video-" + Guid.NewGuid() + ".y4m");
             using (var file = File.Create(path))

@@ -1,10 +1,12 @@
 using System;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Ffmpeg;
+using Garlebex.Core;
 
 namespace Garlebex.Controls
 {
@@ -47,5 +49,18 @@ namespace Garlebex.Controls
         public void Resume() => _paused = false;
 
         public void Dispose() => _disposed = true;
+    }
+
+    public static class VideoViewerExtensions
+    {
+        /// <summary>
+        /// Starts the channel with its frames shown in the viewer. An extension, so that the
+        /// channel's own members name no WPF type and it runs where WPF is missing.
+        /// </summary>
+        public static Task Start(this VideoChannel channel, VideoViewer viewer)
+        {
+            channel.Show = viewer.ShowFrame;
+            return channel.Start();
+        }
     }
 }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Text;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
@@ -36,6 +38,10 @@ namespace Garlebex.Core
             _ctx = DisposablesEx.AddNew(_disposables, new EventLoopScheduler());
 
             SetTimer();
+            var now = DateTimeOffset.Now;
+            var nextHour = new DateTimeOffset(now.Year, now.Month, now.Day, now.Hour, 0, 0, now.Offset).AddHours(1);
+            _disposables.Add(Observable.Timer(nextHour, TimeSpan.FromHours(1)).ObserveOn(_ctx)
+                .Subscribe(_ => PostWebhooks(TimeSpan.FromHours(1), c => c.Config.WebhookUrlHourly)));
         }
 
         /// <summary>
@@ -82,6 +88,7 @@ namespace Garlebex.Core
                         DateTime startTimeDt = new DateTime(now1.Year, now1.Month, now1.Day, sendHours.Hours,
                             sendHours.Minutes, sendHours.Seconds);
                         OnTimer(startTimeDt);
+                        PostWebhooks(TimeSpan.FromDays(1), c => c.Config.WebhookUrlDaily);
                     }
                     catch (Exception ex)
                     {
@@ -399,6 +406,25 @@ namespace Garlebex.Core
             }
 
             return channelAggregate.ToString();
+        }
+
+        /// <summary>Posts each channel's counts over the last period to the webhook URL it names for that period.</summary>
+        private async void PostWebhooks(TimeSpan period, Func<VideoChannel, string> url)
+        {
+            var to = DateTime.Now;
+            foreach (var channel in _channels.Where(c => !string.IsNullOrEmpty(url(c))))
+            {
+                try
+                {
+                    var json = await GetAggregateWebhookData(channel, to - period, to);
+                    using (var client = new HttpClient())
+                        (await client.PostAsync(url(channel), new StringContent(json, Encoding.UTF8, "application/json"))).EnsureSuccessStatusCode();
+                }
+                catch (Exception ex)
+                {
+                    AppLogger.BasicError($"Webhook error: {url(channel)}", ex);
+                }
+            }
         }
 
         public void Dispose()

@@ -36,7 +36,6 @@ namespace Garlebex.Core
         private readonly object _sync = new object();
         private IDisposable _permission;
         private Playflow _playflow;
-        private VideoViewer _viewer;
         private Timer _monitor;
         private Frame _lastFrame;
         private string[] _files = new string[0];
@@ -67,6 +66,9 @@ namespace Garlebex.Core
 
         /// <summary>The program's settings: media folder, recording chunks, reconnection delay.</summary>
         public Config AppConfig => _notifier.Config;
+
+        /// <summary>Draws a frame in the tile's viewer (VideoViewerExtensions.Start); null without one.</summary>
+        internal Action<Frame> Show { get; set; }
 
         public Guid Id => Config.Id;
 
@@ -161,12 +163,6 @@ namespace Garlebex.Core
         {
             _permission?.Dispose();
             _permission = permitted.Subscribe(p => Permitted = p);
-        }
-
-        public Task Start(VideoViewer viewer)
-        {
-            _viewer = viewer;
-            return Start();
         }
 
         /// <summary>Opens the source and plays it; a failure leaves the status saying why.</summary>
@@ -272,14 +268,11 @@ namespace Garlebex.Core
                     _lastFrame?.Dispose();
                     _lastFrame = shown.Convert(PlayflowDll.PixelFormat.BGRA, true);
                 }
-                if (_viewer != null && Status == Statuses.Running)
-                    ShowFrame(shown);
+                if (Status == Statuses.Running)
+                    Show?.Invoke(shown);
                 annotated?.Dispose();
             }
         }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowFrame(Frame frame) => _viewer.ShowFrame(frame);
 
         /// <summary>
         /// Hands an analytics event on, unless its type is switched off: into the recording and the
