@@ -34,7 +34,11 @@ namespace VeldaNia.Utils
         /// </summary>
         public static IObservable<T> ObserveOnCurrentDispatcher<T>(this IObservable<T> source)
         {
-            return source.ObserveOn(DispatcherScheduler.Current);
+            var dispatcher = System.Windows.Threading.Dispatcher.CurrentDispatcher;
+            return Observable.Create<T>(observer => source.Subscribe(
+                value => dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() => observer.OnNext(value))),
+                error => dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() => observer.OnError(error))),
+                () => dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(observer.OnCompleted))));
         }
 
         /// <summary>
