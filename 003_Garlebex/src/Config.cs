@@ -112,7 +112,7 @@ namespace Garlebex
       {
         SetAppCulture(language);
       }
-      catch (FileNotFoundException)
+      catch (Exception e) when (e is FileNotFoundException || e is TypeLoadException)
       {
       }
     }

@@ -18,12 +18,12 @@ namespace Garlebex.Core.ConfigMigrators
         }
 
         /// <summary>
-        /// Returns an empty interval when the weekday flags are null or shorter than ind. Otherwise
-        /// it returns the full hour range, without reading the flag's value.
+        /// Returns an empty interval when the weekday flags are null, too short or off for that
+        /// day; otherwise the full hour range.
         /// </summary>
         private static int[] ToInterval(DateTime from, DateTime to, bool[] sett, int ind)
         {
-            if ((sett?.Length ?? -1) < ind)
+            if ((sett?.Length ?? 0) <= ind || !sett[ind])
                 return new int[] {};
 
             return Convert(from, to);
