@@ -50,7 +50,7 @@ namespace Garlebex.Tests
         }
     }
 
-    [Collection("AddInHost")]
+    [Collection("OnePerProcess")]
     public class AddInHostTests
     {
         private class ListLogger : IAddInLogger

@@ -14,13 +14,7 @@ using MvaEvent = TelleVel.MVA.Flow.Event;
 
 namespace Garlebex.Tests
 {
-    /// <summary>The add-in host is one per process: tests that load it run one at a time.</summary>
-    [CollectionDefinition("AddInHost")]
-    public class AddInHostCollection
-    {
-    }
-
-    [Collection("AddInHost")]
+    [Collection("OnePerProcess")]
     public class VideoChannelTests
     {
         /// <summary>A file channel whose video shows the square of AnalyticsTests crossing into the right half.</summary>

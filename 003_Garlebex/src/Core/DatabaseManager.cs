@@ -193,7 +193,7 @@ namespace Garlebex.Core
         {
             try
             {
-                var cfg = ((App)System.Windows.Application.Current).Config;
+                var cfg = Config ?? AppConfig();
                 int origin;
                 // Clamps the time window to the default range. No origin filter is applied here,
                 // so the returned value is unused.
@@ -284,6 +284,10 @@ namespace Garlebex.Core
                     _lock.ExitReadLock();
             }
         }
+
+        /// <summary>The running program's settings, for the channel names; kept apart so the rest runs without WPF.</summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static Config AppConfig() => ((App)System.Windows.Application.Current).Config;
 
         /// <summary>
         /// Normalises a REST time window in place and parses an optional origin name. originVal
