@@ -96,8 +96,10 @@ namespace Garlebex.Tests
                 string command = null;
                 server.ObserveCommand.Subscribe(c => { command = c; heard.Set(); });
                 server.Start();
-                new SocketClient().Send("restore");
-                Assert.True(heard.Wait(5000));
+                // The server binds its port on a worker thread: a second start keeps asking until it does.
+                for (int i = 0; i < 50 && !heard.Wait(100); i++)
+                    new SocketClient().Send("restore");
+                Assert.True(heard.Wait(100));
                 Assert.Equal("restore", command);
             }
         }
