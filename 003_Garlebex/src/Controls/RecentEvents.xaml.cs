@@ -19,14 +19,10 @@ namespace Garlebex.Controls
         /// </summary>
         private const int KEEP_EVENTS_HOURS = 12;
 
-        public static ObservableCollection<MvaEventAdapter> Events { get; set; }
+        public static ObservableCollection<MvaEventAdapter> Events { get; set; } = new ObservableCollection<MvaEventAdapter>();
 
         public RecentEvents()
         {
-            // Events is static, so every new RecentEvents replaces the shared collection; a grid
-            // bound through x:Static keeps showing the collection that existed when it was built.
-            Events = new ObservableCollection<MvaEventAdapter>();
-
             // Subscribed before InitializeComponent, so the handler exists before eventsList does;
             // the deferred BeginInvoke is what lets it reach the grid after the collection change
             // finishes.

@@ -73,7 +73,7 @@ namespace Garlebex.Controls.License
 
                     this.UsageAnalyticsSessionEvent(usInfo, "ActivationSucceeded");
                 }
-                catch(System.ComponentModel.LicenseException lex)
+                catch(LorvetiaLicenseException lex)
                 {
                     AppLogger.BasicError(lex);
                 }

@@ -68,6 +68,7 @@ namespace Garlebex.Controls.Statistics
                     this.originCombo.Items.Add(new ComboBoxItem { Content = FindResource(a1), Tag = inx });
                     inx++;
                 }
+                this.originCombo.SelectedIndex = 0;
 
                 // The placeholder is a TextBlock, not a CheckBox, so GetCurrentDataSource skips it
                 // and sends an empty rule list.
