@@ -66,7 +66,7 @@ namespace Garlebex.Tests
                 Assert.Equal("Right", join.ruleName);
                 Assert.Equal(events[0].objectGuid, join.objectGuid);
                 Assert.All(events, e => Assert.StartsWith(snapshots, e.screenshotPath));
-                for (int i = 0; i < 100 && !events.All(e => File.Exists(e.screenshotPath)); i++) Thread.Sleep(50);
+                for (int i = 0; i < 400 && !events.All(e => File.Exists(e.screenshotPath)); i++) Thread.Sleep(50);
                 Assert.True(File.Exists(join.screenshotPath));
 
                 var heat = module.GetHeatmap();

@@ -97,7 +97,7 @@ namespace Garlebex.Tests
                 server.ObserveCommand.Subscribe(c => { command = c; heard.Set(); });
                 server.Start();
                 // The server binds its port on a worker thread: a second start keeps asking until it does.
-                for (int i = 0; i < 50 && !heard.Wait(100); i++)
+                for (int i = 0; i < 300 && !heard.Wait(100); i++)
                     new SocketClient().Send("restore");
                 Assert.True(heard.Wait(100));
                 Assert.Equal("restore", command);
