@@ -23,9 +23,9 @@ namespace Garlebex.Tests
     {
         internal static readonly Guid RuleA = Guid.NewGuid(), RuleB = Guid.NewGuid();
 
-        internal static void Store(Guid channel, MvaEvent.Types type, Guid rule, DateTime time)
+        internal static void Store(Guid channel, MvaEvent.Types type, Guid rule, DateTime time, double timestamp = 1.5, DateTime? fileTime = null)
         {
-            var e = new MvaEvent(type, 7, 1, 0, rule == RuleA ? "Door" : "Hall") { ruleGuid = rule, time = time, timestamp = 1.5 };
+            var e = new MvaEvent(type, 7, 1, 0, rule == RuleA ? "Door" : "Hall") { ruleGuid = rule, time = time, timestamp = timestamp, videoFileTime = fileTime ?? DateTime.MaxValue };
             DatabaseManager.Instance.SetStats(e, channel, "");
         }
 
@@ -67,6 +67,21 @@ namespace Garlebex.Tests
 
             var left = DatabaseManager.Instance.GetEvents(channel, DateTime.Now.AddDays(-50), DateTime.Now).Tables[0].Rows.Cast<DataRow>();
             Assert.Equal((int)MvaEvent.Types.RegionLeave, (int)Assert.Single(left)["type"]);
+        }
+
+        [Fact]
+        public void DeletingAFileRangeKeepsTheEventsOfLaterFiles()
+        {
+            var channel = Guid.NewGuid();
+            var start = new DateTime(2026, 3, 1, 10, 0, 0);
+            Store(channel, MvaEvent.Types.RegionJoin, RuleA, DateTime.Now, 10, start.AddSeconds(10));
+            // The folder's next file starts its own timestamps from zero.
+            Store(channel, MvaEvent.Types.RegionJoin, RuleA, DateTime.Now, 5, start.AddHours(1).AddSeconds(5));
+
+            Assert.True(DatabaseManager.Instance.DeleteData(channel, start, start.AddSeconds(60), null, null, -1, true));
+
+            var left = DatabaseManager.Instance.GetEventsForFile(channel, start, start.AddHours(2)).Tables[0].Rows.Cast<DataRow>();
+            Assert.Equal(start.AddHours(1).AddSeconds(5), (DateTime)Assert.Single(left)["video_file_time"]);
         }
 
         [Fact]

@@ -73,6 +73,25 @@ namespace Garlebex.Tests
         }
 
         [Fact]
+        public async Task ASingleEventRecordsAClipThatItsRowNames()
+        {
+            var config = TempConfig();
+            DatabaseManager.Instance.Config = config;
+            using (var channel = FileChannel(config, 36, out _))
+            {
+                channel.Config.Recording.Status = RecordingConfig.Statuses.OnEventsSingle;
+                channel.Config.Recording.singleEventTypes = new[] { (int)MvaEvent.Types.RegionJoin };
+                await channel.Start();
+                WaitUntil(() => channel.Status == VideoChannel.Statuses.Paused);
+
+                var clip = Assert.Single(Directory.GetFiles(channel.RecordingDir));
+                var rows = DatabaseManager.Instance.GetEvents(channel.Id.ToString(), 0, DateTimeOffset.Now.AddHours(-1), 0, DateTimeOffset.Now.AddMinutes(1), 10, "asc");
+                Assert.Equal(clip, rows.Single(r => r.Type == "RegionJoin").Recording);
+                Assert.All(rows.Where(r => r.Type != "RegionJoin"), r => Assert.Equal("", r.Recording));
+            }
+        }
+
+        [Fact]
         public async Task PermanentRecordingWritesAFileTheArchiveLists()
         {
             var config = TempConfig();
