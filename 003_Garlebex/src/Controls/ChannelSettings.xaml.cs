@@ -27,7 +27,15 @@ namespace Garlebex.Controls
             InitializeComponent();
 
             if (VideoChannel.Status != VideoChannel.Statuses.Paused)
+            {
                 VideoChannel.TriggerPause(preview: false);
+                // The pause lasts while the settings are open.
+                Unloaded += (a, b) =>
+                {
+                    if (VideoChannel.Status == VideoChannel.Statuses.Paused)
+                        VideoChannel.TriggerPause(preview: false);
+                };
+            }
 
             // Takes a snapshot for calibration only the first time the tab gains focus with none
             // loaded.
