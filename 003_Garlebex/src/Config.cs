@@ -103,26 +103,8 @@ namespace Garlebex
 
     /// <summary>
     /// Every set, including the one during XML deserialisation, reapplies the UI culture
-    /// dictionary.
+    /// dictionary (where WPF runs).
     /// </summary>
-    /// <summary>Applies the culture where WPF runs; without WPF (Mono) there is nothing to apply.</summary>
-    private static void SetCulture(string language)
-    {
-      try
-      {
-        SetAppCulture(language);
-      }
-      catch (Exception e) when (e is FileNotFoundException || e is TypeLoadException)
-      {
-      }
-    }
-
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    private static void SetAppCulture(string language)
-    {
-      App.SetCulture(language);
-    }
-
     public string Language
     {
       get => _language;
@@ -130,7 +112,8 @@ namespace Garlebex
       {
         _language = value;
         RaisePropertyChanged("Language");
-        SetCulture(_language);
+        var language = _language;
+        WithoutWpf.Try(() => App.SetCulture(language));
       }
     }
 

@@ -17,37 +17,26 @@ namespace Garlebex.Controls
     {
         public IStreamUriPattern[] Load()
         {
-            using (var s = OpenDatabase())
+            using (var s = WithoutWpf.Or(OpenPackResource, OpenAssemblyResource))
             {
                 var dbManufacturers = (Manufacturers)new XmlSerializer(typeof(Manufacturers)).Deserialize(s);
                 return Convert(dbManufacturers);
             }
         }
 
-        /// <summary>
-        /// The database among the program's resources; where WPF is missing (Mono), read from the
-        /// same resources without it.
-        /// </summary>
-        static Stream OpenDatabase()
-        {
-            try
-            {
-                return OpenPackResource();
-            }
-            catch (Exception e) when (e is FileNotFoundException || e is TypeLoadException)
-            {
-                var assembly = typeof(StreamUriPatternsStorage).Assembly;
-                return new System.Resources.ResourceManager(assembly.GetName().Name + ".g", assembly).GetStream("resources/cameraurls.xml");
-            }
-        }
-
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static Stream OpenPackResource()
         {
             var sri = Application.GetResourceStream(new Uri("pack://application:,,,/Resources/CameraUrls.xml"));
             if (sri == null)
                 throw new InvalidOperationException("Stream URI database was not found");
             return sri.Stream;
+        }
+
+        /// <summary>The same resource read without WPF (Mono).</summary>
+        static Stream OpenAssemblyResource()
+        {
+            var assembly = typeof(StreamUriPatternsStorage).Assembly;
+            return new System.Resources.ResourceManager(assembly.GetName().Name + ".g", assembly).GetStream("resources/cameraurls.xml");
         }
 
         static IStreamUriPattern[] Convert(Manufacturers manufactures)

@@ -115,22 +115,6 @@ namespace Garlebex.Core
 			return true;
 		}
 
-		/// <summary>The program's title where WPF runs; without WPF (Mono) the application name.</summary>
-		private static string SenderName()
-		{
-			try
-			{
-				return FindTitle();
-			}
-			catch (Exception e) when (e is System.IO.FileNotFoundException || e is TypeLoadException)
-			{
-				return Config.applicationName;
-			}
-		}
-
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private static string FindTitle() => Application.Current.FindResource("Title").ToString();
-
 		private void SendMailImpl(string title, string body, string[] attachments)
 		{
 			SmtpClient client = new SmtpClient(this._config.SmtpServer);
@@ -141,7 +125,9 @@ namespace Garlebex.Core
 
 			// The sender address is the SMTP login, so that login must be a valid mail address or
 			// MailAddress throws.
-			MailAddress from = new MailAddress(this._config.SmtpLogin, SenderName());
+			// The program's title, or without WPF (Mono) its name.
+			MailAddress from = new MailAddress(this._config.SmtpLogin,
+				WithoutWpf.Or(() => Application.Current.FindResource("Title").ToString(), () => Config.applicationName));
 			MailAddress to = new MailAddress(this._config.Email, this._config.Email);
 			MailMessage message = new MailMessage(from, to);
 			message.Subject = title;
