@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Ffmpeg;
-using Garlebex.Mvvm;
 using MvaEvent = TelleVel.MVA.Flow.Event;
 
 namespace Garlebex.Core
@@ -13,7 +12,7 @@ namespace Garlebex.Core
     /// the scheduled hours, or around the chosen events (a fixed clip per single event, from a
     /// start event to its end event for the long ones). Files are cut at the configured chunk size.
     /// </summary>
-    public class RecordingManager : ObservableObject, IDisposable
+    public class RecordingManager : IDisposable
     {
         public enum RecordingStatus { NotRecording, Disabled, Recording }
 
@@ -24,23 +23,18 @@ namespace Garlebex.Core
         private readonly Timer _timer;
         private Playflow _playflow;
         private string _file = "";
-        private RecordingStatus _status;
 
         public RecordingManager(VideoChannel channel)
         {
             _channel = channel;
             _timer = new Timer(_ => Update(), null, CheckInterval, CheckInterval);
             Settings.OnRecordingParamsChanged += () => { var playflow = _playflow; Stop(playflow); Start(playflow); };
-            _status = Settings.Status == RecordingConfig.Statuses.Disabled ? RecordingStatus.Disabled : RecordingStatus.NotRecording;
         }
 
         private RecordingConfig Settings => _channel.Config.Recording;
 
-        public RecordingStatus Status
-        {
-            get => _status;
-            private set { _status = value; RaisePropertyChanged(); }
-        }
+        public RecordingStatus Status => Settings.Status == RecordingConfig.Statuses.Disabled ? RecordingStatus.Disabled
+            : _file != "" ? RecordingStatus.Recording : RecordingStatus.NotRecording;
 
         /// <summary>Starts with the channel's player.</summary>
         public void Start(Playflow playflow)
@@ -76,7 +70,6 @@ namespace Garlebex.Core
                 Settings.currentEventObjectId = -1;
                 Settings.currentEndEvent = -1;
             }
-            Update();
         }
 
         /// <summary>Starts or ends the continuous recording for the mode and the hour, and cuts full files.</summary>
@@ -95,8 +88,6 @@ namespace Garlebex.Core
                     _playflow.RemoveDestination();
                     _file = "";
                 }
-                Status = mode == RecordingConfig.Statuses.Disabled ? RecordingStatus.Disabled
-                    : _file != "" ? RecordingStatus.Recording : RecordingStatus.NotRecording;
             }
         }
 

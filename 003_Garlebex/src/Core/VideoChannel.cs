@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reactive;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
@@ -38,7 +37,6 @@ namespace Garlebex.Core
         private Playflow _playflow;
         private Timer _monitor;
         private Frame _lastFrame;
-        private string[] _files = new string[0];
         private int _fileIndex;
         private Statuses _status;
         private bool _permitted;
@@ -210,11 +208,11 @@ namespace Garlebex.Core
             switch (VideoDevice.type)
             {
                 case VideoDevice.Type.Folder:
-                    _files = Helpers.GetFolderVideoFiles(VideoDevice.streamUri).Select(f => f.FullName).ToArray();
-                    if (_fileIndex >= _files.Length)
+                    var files = Helpers.GetFolderVideoFiles(VideoDevice.streamUri);
+                    if (_fileIndex >= files.Length)
                         _fileIndex = 0;
-                    if (_files.Length > 0)
-                        return _files[_fileIndex];
+                    if (files.Length > 0)
+                        return files[_fileIndex].FullName;
                     break;
                 case VideoDevice.Type.Onvif:
                 case VideoDevice.Type.ManualOnvif:
@@ -301,26 +299,14 @@ namespace Garlebex.Core
                 AppLogger.BasicError("Add-in event error", ex);
             }
             if (settings?.EmailNotifications == true)
-                Task.Run(() => _notifier.NotifyEmail($"{Name}: {e.GetTypeString()}", $"{e.time}: {e.GetTypeString()} {e.ruleName}", e.screenshotPath));
-            try
-            {
-                ShowEvent(new MvaEventAdapter(e, Name, Id, 1), settings?.TaskbarNotifications == true);
-            }
-            catch (Exception ex) when (ex is FileNotFoundException || ex is TypeLoadException)
-            {
-                // Without WPF (Mono) there is no window to show it in.
-            }
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ShowEvent(MvaEventAdapter adapter, bool taskbar)
-        {
-            Application.Current?.Dispatcher.BeginInvoke(new Action(() =>
+                _notifier.NotifyEmail($"{Name}: {e.GetTypeString()}", $"{e.time}: {e.GetTypeString()} {e.ruleName}", e.screenshotPath);
+            var adapter = new MvaEventAdapter(e, Name, Id, 1);
+            WithoutWpf.Try(() => Application.Current?.Dispatcher.BeginInvoke(new Action(() =>
             {
                 RecentEvents.Events.Add(adapter);
-                if (taskbar)
+                if (settings?.TaskbarNotifications == true)
                     _notifier.NotifyTaskbar(adapter.Type, Name);
-            }));
+            })));
         }
 
         /// <summary>
