@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using Garlebex.Core;
 using TelleVel.MVA.Flow;

@@ -67,12 +67,10 @@ namespace Garlebex
                 case ChannelControl.Actions.Heatmap: _panel.OpenSettings(channel, ChannelSettings.Tabs.Heatmap); break;
                 case ChannelControl.Actions.Trackmap: _panel.OpenSettings(channel, ChannelSettings.Tabs.Trackmap); break;
                 case ChannelControl.Actions.Statistics:
-                    var statistics = new StatisticsViewer(ctl);
-                    ShowViewer(ctl, ChannelControl.Actions.StatisticsClose, statistics, statistics.Title, statistics);
+                    ShowViewer(ctl, ChannelControl.Actions.StatisticsClose, () => new StatisticsViewer(ctl), viewer => viewer.Title);
                     break;
                 case ChannelControl.Actions.Archive:
-                    var archive = new ArchiveViewer(ctl, _engine.ArchiveManager);
-                    ShowViewer(ctl, ChannelControl.Actions.ArchiveClose, archive, archive.Title, archive);
+                    ShowViewer(ctl, ChannelControl.Actions.ArchiveClose, () => new ArchiveViewer(ctl, _engine.ArchiveManager), viewer => viewer.Title);
                     break;
                 case ChannelControl.Actions.StatisticsClose:
                 case ChannelControl.Actions.ArchiveClose:
@@ -91,18 +89,16 @@ namespace Garlebex
         }
 
         /// <summary>Opens a tile's archive or statistics once; closing the window lets the viewer go.</summary>
-        private void ShowViewer(ChannelControl ctl, ChannelControl.Actions closeAction, UserControl viewer, string title, IDisposable disposable)
+        private void ShowViewer<T>(ChannelControl ctl, ChannelControl.Actions closeAction, Func<T> create, Func<T, string> title) where T : UserControl, IDisposable
         {
             var key = Tuple.Create(ctl, closeAction);
-            if (_viewers.TryGetValue(key, out var open))
-            {
-                disposable.Dispose();
+            if (_viewers.ContainsKey(key))
                 return;
-            }
+            var viewer = create();
             var window = new RadWindowControl(_panel)
             {
                 Content = viewer,
-                Header = title,
+                Header = title(viewer),
                 Width = 800,
                 Height = 600,
                 Owner = Helpers.FindAnchestor<RadWindow>(_panel),
@@ -110,7 +106,7 @@ namespace Garlebex
             window.Closed += (a, b) =>
             {
                 _viewers.Remove(key);
-                disposable.Dispose();
+                viewer.Dispose();
             };
             _viewers[key] = window;
             window.Show();
